@@ -19,8 +19,8 @@ if (!target)
 {
 return;
 }
-var p = (target.position - lastPos) / Time.deltaTime;
-p.y = 0;
+var velocity = (target.position - lastPos) / Time.deltaTime;
+velocity.y = 0;
 lastPos = target.position;
 rot = rot + Time.deltaTime;
 wantedRotationAngle = -45 - rot * 30;
