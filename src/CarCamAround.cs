@@ -22,7 +22,7 @@ return;
 var velocity = (target.position - lastPos) / Time.deltaTime;
 velocity.y = 0;
 lastPos = target.position;
-rot = rot + Time.deltaTime;
+rot += Time.deltaTime;
 wantedRotationAngle = -45 - rot * 30;
 var wantedHeight = 1.25f;
 var currentRotationAngle = transform.eulerAngles.y;
